@@ -77,10 +77,11 @@ namespace 新宿仇之路.Tests
         }
 
         /// <summary>
-        /// Runs an action that may open a modal window, and returns that window with what it shows
-        /// (a message box's text, or an article's text); the window is closed. Null when none opened.
+        /// Runs an action that may open a modal window, other than this test's gallery, and returns
+        /// that window with what it shows (a message box's text, or an article's text); the window
+        /// is closed. Null when none opened.
         /// </summary>
-        static Tuple<Form, string> Modal(Action action)
+        Tuple<Form, string> Modal(Action action)
         {
             Tuple<Form, string> shown = null;
             Timer timer = new Timer { Interval = 100 };
@@ -88,7 +89,7 @@ namespace 新宿仇之路.Tests
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (open is EndingForm || !open.Visible)
+                    if (open == form || !open.Visible)
                     {
                         continue;
                     }
@@ -110,26 +111,10 @@ namespace 新宿仇之路.Tests
         [Fact]
         public void StartOpensTheGallery()
         {
-            string title = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms)
-                {
-                    if (open is EndingForm && open.Visible)
-                    {
-                        timer.Stop();
-                        title = open.Text;
-                        open.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            typeof(EndingForm).Assembly.EntryPoint.Invoke(null, null);
-            timer.Dispose();
+            Tuple<Form, string> shown = Modal(() => typeof(EndingForm).Assembly.EntryPoint.Invoke(null, null));
 
-            Assert.Equal("游戏结局与奖励", title);
+            Assert.IsType<EndingForm>(shown.Item1);
+            Assert.Equal("游戏结局与奖励", shown.Item1.Text);
         }
 
         [Fact]
