@@ -737,6 +737,7 @@ namespace 新宿仇之路
                     // ShowDialog blocks until the article window is closed, and the gallery form
                     // cannot be used in the meantime.
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -748,6 +749,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -759,6 +761,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -770,6 +773,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -781,6 +785,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -792,6 +797,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -803,6 +809,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -814,6 +821,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -825,6 +833,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -836,6 +845,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -847,6 +857,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -858,6 +869,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -869,6 +881,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -880,6 +893,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
 
@@ -891,6 +905,7 @@ namespace 新宿仇之路
 
                     ArticleForm articleForm = new ArticleForm(article);
                     articleForm.ShowDialog();
+                    articleForm.Dispose();
                 }
             }
         }
