@@ -701,20 +701,17 @@ namespace 新宿仇之路
         /// </summary>
         private void button16_Click(object sender, EventArgs e)
         {
-            Point ps = new Point(button16.Width / 2 , button16.Height);
-            toolTip1.Show("该结局尚未完成，请关注后续游戏更新", button16, ps, 2000);
+            toolTip1.Show("该结局尚未完成，请关注后续游戏更新", button16, new Point(button16.Width / 2, button16.Height), 2000);
         }
 
         private void button17_Click(object sender, EventArgs e)
         {
-            Point ps = new Point(button17.Width / 2, button17.Height);
-            toolTip1.Show("该结局尚未完成，请关注后续游戏更新", button17, ps, 2000);
+            toolTip1.Show("该结局尚未完成，请关注后续游戏更新", button17, new Point(button17.Width / 2, button17.Height), 2000);
         }
 
         private void button18_Click(object sender, EventArgs e)
         {
-            Point ps = new Point(button18.Width / 2, button18.Height);
-            toolTip1.Show("该结局尚未完成，请关注后续游戏更新", button18, ps, 2000);
+            toolTip1.Show("该结局尚未完成，请关注后续游戏更新", button18, new Point(button18.Width / 2, button18.Height), 2000);
         }
 
         /// <summary>
